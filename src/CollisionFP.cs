@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class CollisionFP : MonoBehaviour
 {
+	public float pushPower;
+
 	public CollisionFP() => pushPower = 4f;
 
 	public virtual void OnControllerColliderHit(ControllerColliderHit hit)
@@ -16,7 +18,7 @@ public partial class CollisionFP : MonoBehaviour
 		var moveDirection = hit.moveDirection;
 		// This replaces the body's velocity rather than adding to it. For example, a move
 		// direction of (1,0,0) gives a speed of 4.
-		rigidbody.velocity = new Vector3(moveDirection.x, moveDirection.y, moveDirection.z) * pushPower;
+		rigidbody.velocity = new Vector3(moveDirection.x, 0, moveDirection.z) * pushPower;
 	}
 
 	public virtual void Main() { }

@@ -9,7 +9,7 @@ public class KeepPosOnReset : MonoBehaviour
 	/// <summary>
 	/// The object survives scene loads, so an Escape reload leaves it where it was.
 	/// </summary>
-	public virtual void Awake() => Object.DontDestroyOnLoad(transform.gameObject);
+	public virtual void Awake() => UnityEngine.Object.DontDestroyOnLoad(transform.gameObject);
 
 	public virtual void Main() { }
 }

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class MoveFPMouse : MonoBehaviour
 {
+	public float moveSpeed, rotSpeed;
+
 	public MoveFPMouse()
 	{
 		moveSpeed = 4f;
@@ -18,7 +20,7 @@ public partial class MoveFPMouse : MonoBehaviour
 		transform.Translate(0, 0, Time.deltaTime * forward);
 		// The turn is applied per frame without deltaTime, so the turn rate depends on the frame
 		// rate.
-		transform.Rotate(turn, 0, 0);
+		transform.Rotate(0, turn, 0);
 	}
 
 	public virtual void Main() { }
